@@ -7,6 +7,11 @@ namespace EnvDTE
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("04A72314-32E9-48E2-9B87-A63603454F3E"), TypeIdentifier]
+    public interface _DTE
+    {
+    }
+
     [ComImport, Guid("338FB9A0-BAE5-11D2-8AD1-00C04F79E479"), TypeIdentifier]
     public interface Debugger
     {

@@ -1,0 +1,6 @@
+namespace GLib.Options
+{
+    public class OptionsPanelEventArgs : System.EventArgs
+    {
+    }
+}
