@@ -1,6 +1,10 @@
 namespace Tests
 {
+    using EnvDTE;
+    using EnvDTE80;
+    using Stubs;
     using System.Drawing;
+    using System.Linq;
     using System.Windows.Forms;
     using Xunit;
 
@@ -18,6 +22,16 @@ namespace Tests
             Assert.Equal(new Rectangle(15, 27, 30, 40), button.Coordinates());
             Assert.Equal(form.ClientRectangle, form.Coordinates());
             form.Close();
+        }
+
+        [Fact]
+        public void AttachAddsProcessId()
+        {
+            var visualStudio = new VisualStudio();
+            DTE2 dte = visualStudio;
+            var id = System.Diagnostics.Process.GetCurrentProcess().Id;
+            dte.Debugger.LocalProcesses.Cast<Process>().Single(process => process.ProcessID == id).Attach();
+            Assert.Equal(new[] { id }, visualStudio.Attached);
         }
     }
 }
