@@ -1,6 +1,5 @@
 namespace EnvDTE
 {
-    using EnvDTE;
     using System;
     using System.Collections;
     using System.Reflection;
