@@ -4,7 +4,7 @@ namespace System.Windows.Forms
 {
     public static class Extensions
     {
-       public static Rectangle Coordinates(this Control control)
+        public static Rectangle Coordinates(this Control control)
         {
             var topLevelControl = (Form)control.TopLevelControl;
             // Bounds are relative to the parent, so they go to screen and back to get form client
